@@ -12,6 +12,16 @@ namespace AndroidPlayerSample {
 		static Resource () {
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues ();
 		}
+
+		public partial class Id {
+			// aapt resource value: 0x7F080000
+			public const int videoViewElement = 2131230720;
+		}
+
+		public partial class Layout {
+			// aapt resource value: 0x7F0B0000
+			public const int activity_main = 2131427328;
+		}
 	}
 }
 #pragma warning restore 1591

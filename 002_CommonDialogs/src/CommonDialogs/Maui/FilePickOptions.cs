@@ -1,0 +1,6 @@
+namespace CommonDialogs.Maui
+{
+    public class FilePickOptions
+    {
+    }
+}
