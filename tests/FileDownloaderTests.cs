@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using AndroidPlayerSample;
@@ -33,7 +34,7 @@ namespace Tests
             var name = Guid.NewGuid() + ".mp4";
             var path = Path.Combine(FileSystem.AppDataDirectory, name);
 
-            await new FileDownloader().DownloadFileAsync(url + "missing.mp4", name);
+            await Assert.ThrowsAsync<HttpRequestException>(() => new FileDownloader().DownloadFileAsync(url + "missing.mp4", name));
             Assert.False(File.Exists(path));
             await new FileDownloader().DownloadFileAsync(url + "video.mp4", name);
             Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(path));

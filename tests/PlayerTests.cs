@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Android.App;
 using AndroidPlayerSample;
 using MediaManager;
@@ -10,7 +11,7 @@ namespace Tests
     public class PlayerTests
     {
         [Fact]
-        public void MainActivityPlaysTheVideoOnTheLayoutsView()
+        public async Task MainActivityPlaysTheVideoOnTheLayoutsView()
         {
             var activity = new MainActivity();
             new Instrumentation().CallActivityOnCreate(activity, null);
@@ -21,6 +22,8 @@ namespace Tests
             Assert.False(player.MediaPlayer.ShowPlaybackControls);
             Assert.NotNull(player.MediaPlayer.VideoView);
             Assert.Same(activity.FindViewById<VideoView>(Resource.Id.videoViewElement), player.MediaPlayer.VideoView);
+            Assert.Null(player.Current);
+            await Task.Delay(7000);
             Assert.Equal("https://media.example/videos/Reactivate.mp4", player.Current.MediaUri);
         }
     }

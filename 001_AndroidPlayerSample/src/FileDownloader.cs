@@ -42,9 +42,9 @@ namespace AndroidPlayerSample
             }
             catch (System.Exception ex)
             {
-                // Errors are only logged, so the returned task always completes normally and
-                // callers cannot tell success from failure.
+                // Errors are logged, then passed on to the caller.
                 Console.WriteLine("Error durante la descarga: " + ex.Message);
+                throw;
             }
         }
     }

@@ -23,7 +23,7 @@ namespace AndroidPlayerSample
                 "https://media.example/videos/Acceder.mp4",
                 "https://media.example/videos/Reactivate.mp4",
             };
-        protected override void OnCreate(Bundle savedInstanceState)
+        protected override async void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             // Set our view from the "main" layout resource
@@ -48,7 +48,7 @@ namespace AndroidPlayerSample
             // The returned task is not awaited, so OnCreate continues while the download runs in
             // the background and "3." is logged before "2.".
             DescargarFiles();
-            Task.Delay(6000);
+            await Task.Delay(6000);
             Console.WriteLine("2. Sale de la descarga");
             String archivoIni = System.IO.Path.Combine(FileSystem.AppDataDirectory, "Reactivate.mp4");
             Console.WriteLine("4. Intenta el Play de " + archivoIni);
